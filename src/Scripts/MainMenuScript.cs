@@ -9,10 +9,10 @@ public class MainMenuScript : MonoBehaviour
 	
 	public virtual void theFirstMenu()
 	{
-		GUI.BeginGroup(new Rect((float) 0, (float) 0, (float) Screen.width, (float) Screen.height));
+		GUI.BeginGroup(new Rect(0, 0, Screen.width, Screen.height));
 		// Background code
-		GUI.Box(new Rect((float) 0, (float) 0, (float) Screen.width, (float) Screen.height), string.Empty);
-		GUI.Label(new Rect((float) 0, (float) 0, (float) Screen.width, (float) Screen.height), logoTexture);
+		GUI.Box(new Rect(0, 0, Screen.width, Screen.height), string.Empty);
+		GUI.Label(new Rect(0, 0, Screen.width, Screen.height), logoTexture);
 		GUI.EndGroup();
 	}
 	
