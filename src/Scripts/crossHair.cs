@@ -12,14 +12,12 @@ public class crossHair : MonoBehaviour
 	
 	public virtual void Start()
 	{
-		position = new Rect((float) ((Screen.width-crosshairTexture.width)/2), (float) ((Screen.height-crosshairTexture.height)/2), (float) crosshairTexture.width, (float) crosshairTexture.height);
+		position = new Rect((Screen.width-crosshairTexture.width)/2, (Screen.height-crosshairTexture.height)/2, crosshairTexture.width, crosshairTexture.height);
 	}
 	
 	public virtual void OnGUI()
 	{
-		bool OriginalOnBool;
-		OriginalOnBool = OriginalOn == true;
-		if (OriginalOnBool)
+		if (OriginalOn)
 		{
 			GUI.DrawTexture(position, crosshairTexture);
 		}
