@@ -45,8 +45,8 @@ public class PickUp : MonoBehaviour
 		}
 		if (HoldingObject && elmine && HoldingGameObject.name == "giveaDogABone")
 		{
-			Vector3 puppyPosition = new Vector3(GameObject.Find("scuba_dawg").transform.position.x, GameObject.Find("scuba_dawg").transform.position.y, GameObject.Find("scuba_dawg").transform.position.z);
-			Quaternion puppyRotation = new Quaternion(GameObject.Find("scuba_dawg").transform.rotation.x, GameObject.Find("scuba_dawg").transform.rotation.y, GameObject.Find("scuba_dawg").transform.rotation.z, GameObject.Find("scuba_dawg").transform.rotation.w);
+			Vector3 puppyPosition = GameObject.Find("scuba_dawg").transform.position;
+			Quaternion puppyRotation = GameObject.Find("scuba_dawg").transform.rotation;
 			UnityEngine.Object.Destroy(GameObject.Find("scuba_dawg"));
 			UnityEngine.Object.Instantiate(dogi, puppyPosition, puppyRotation);
 			elmine = false;
